@@ -1,0 +1,85 @@
+using System.Windows;
+using System.Windows.Controls;
+using NovelBase;
+using NovelBusNodeCS;
+using System.Collections.ObjectModel;
+using NovelModuleBaseNS;
+using GlobalError;
+
+namespace PatientDataExplorer
+{
+    /// <summary>
+    /// PatientDataExplorerCtrl.xaml 的交互逻辑
+    /// </summary>
+    public partial class PatientDataExplorerCtrl : UserControl
+    {
+        public string CurrentDataType { get; set; }
+
+        public ObservableCollection<Patient> PatientData { get; set; }
+
+        public NovelBusNode BusNode
+        {
+            get;
+            set;
+        }
+        public ObservableCollection<IDataReceiver> DataReceivers
+        {
+            get;
+            set;
+        }
+
+        public Patient SelectedItem { get; set; }
+
+        public PatientDataExplorerCtrl()
+        {
+            InitializeComponent();
+            // Binding to itself lets the grid bind PatientData and SelectedItem directly;
+            // PatientData is assigned after this, so the collection is built before the view can
+            // show it.
+            this.DataContext = this;
+            CurrentDataType = "DICOM/Patient";
+            PatientData = new ObservableCollection<Patient>();
+            PatientData.Add(new Patient { Name = "James", Age = 40 });
+            PatientData.Add(new Patient { Name = "Catherine", Age = 50 });
+            
+            // In demo mode the error box shows during construction, before the control is
+            // displayed.
+            if (GlobalErrorCode.DemoMode)
+            {
+                GlobalErrorCode.ShowErrorMessageBox(ModuleErrorString.PatientDataExplorer.SystemInitFailed);
+            }
+        }
+
+
+
+        /// <summary>
+        /// SelectedItem comes from the grid binding; clearing the selection makes it null, and
+        /// reading Name then throws.
+        /// </summary>
+        private void dataGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+
+            DataPackageText data = new DataPackageText();
+            data.Text = SelectedItem.Name;
+
+            UpdateDataReceiver();
+
+        }
+
+
+        private void UpdateDataReceiver()
+        {
+
+        }
+
+    }
+    public class Patient
+    {
+        public string Name { get; set; }
+        public int Age { get; set; }
+        public Patient()
+        {
+
+        }
+    }
+}
