@@ -1,6 +1,7 @@
 // Example host: does the host platform's part, loading the module and showing its view.
 using System;
 using System.Windows;
+using NovelBase;
 using NovelBusNodeCS;
 using PatientDataExplorer;
 
@@ -13,8 +14,23 @@ namespace ExampleHost
         {
             PatientDataExplorerModule module = new PatientDataExplorerModule();
             module.Init(null, new BusController());
-            Window window = new Window { Title = module.ModelDisplayText, Content = module.CreateView() };
+            PatientDataExplorerCtrl view = (PatientDataExplorerCtrl)module.CreateView();
+            Window window = new Window { Title = module.ModelDisplayText, Content = view };
+            view.DataReceivers.Add(new TitleReceiver { Window = window });
             new Application().Run(window);
+        }
+    }
+
+    /// <summary>
+    /// Puts the received patient's name in the window's title.
+    /// </summary>
+    public class TitleReceiver : IDataReceiver
+    {
+        public Window Window { get; set; }
+
+        public void OnReceiveData(DataPackageText data)
+        {
+            Window.Title = data.Text;
         }
     }
 }

@@ -39,6 +39,7 @@ namespace PatientDataExplorer
             this.DataContext = this;
             CurrentDataType = "DICOM/Patient";
             PatientData = new ObservableCollection<Patient>();
+            DataReceivers = new ObservableCollection<IDataReceiver>();
             PatientData.Add(new Patient { Name = "James", Age = 40 });
             PatientData.Add(new Patient { Name = "Catherine", Age = 50 });
             
@@ -53,23 +54,30 @@ namespace PatientDataExplorer
 
 
         /// <summary>
-        /// SelectedItem comes from the grid binding; clearing the selection makes it null, and
-        /// reading Name then throws.
+        /// Hands the selected patient's name to every receiver in DataReceivers. SelectedItem comes
+        /// from the grid binding; clearing the selection makes it null, and then nothing is handed on.
         /// </summary>
         private void dataGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (SelectedItem == null)
+            {
+                return;
+            }
 
             DataPackageText data = new DataPackageText();
             data.Text = SelectedItem.Name;
 
-            UpdateDataReceiver();
+            UpdateDataReceiver(data);
 
         }
 
 
-        private void UpdateDataReceiver()
+        private void UpdateDataReceiver(DataPackageText data)
         {
-
+            foreach (IDataReceiver receiver in DataReceivers)
+            {
+                receiver.OnReceiveData(data);
+            }
         }
 
     }
