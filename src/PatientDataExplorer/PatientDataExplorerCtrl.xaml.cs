@@ -33,12 +33,11 @@ namespace PatientDataExplorer
         public PatientDataExplorerCtrl()
         {
             InitializeComponent();
-            // Binding to itself lets the grid bind PatientData and SelectedItem directly;
-            // PatientData is assigned after this, so the collection is built before the view can
-            // show it.
-            this.DataContext = this;
             CurrentDataType = "DICOM/Patient";
             PatientData = new ObservableCollection<Patient>();
+            // Binding to itself lets the grid bind PatientData and SelectedItem directly;
+            // PatientData has no change notification, so it is assigned before this.
+            this.DataContext = this;
             DataReceivers = new ObservableCollection<IDataReceiver>();
             PatientData.Add(new Patient { Name = "James", Age = 40 });
             PatientData.Add(new Patient { Name = "Catherine", Age = 50 });
